@@ -18,9 +18,8 @@ public class QuitButton : MonoBehaviour {
 	}
 
 	public virtual void OnMouseUp () {
-		bool isPlay = true;
-		// Comparing with true means quit only when isQuit is set; otherwise load level 1.
-		if (isQuit == isPlay) {
+		// Quits only when isQuit is set; otherwise loads level 1.
+		if (isQuit) {
 			 Application.Quit ();
 		} else {
 			Application.LoadLevel (1);
