@@ -42,7 +42,7 @@ public class zombie : MonoBehaviour {
 				.position
 			) < 50f
 		) {
-			myTransform.position = myTransform.position + myTransform.forward * (float) moveSpeed * 
+			myTransform.position = myTransform.position + myTransform.forward * moveSpeed * 
 				Time.deltaTime;
 		}
 	}
